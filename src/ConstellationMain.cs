@@ -34,7 +34,8 @@ namespace LepusConstellation
         private string scm_buffer_space = "";
 
         private string tmpFile = "";
-        private string tmpFilePath = "tmp\\GNSStmpCoord.txt";
+        // Forward slashes: Mono's File.Exists does not map backslashes, even with MONO_IOMAP.
+        private string tmpFilePath = "tmp/GNSStmpCoord.txt";
 
         /// <summary>
         /// Kept between map requests. An empty zoom box reuses the last value, and an unparsable
