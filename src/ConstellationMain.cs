@@ -45,7 +45,7 @@ namespace LepusConstellation
 
         private string mapsURL = "";
 
-        private string basehtmlPath = "html\\basehtml.html";
+        private string basehtmlPath = "html/basehtml.html";
         private string basehtml = "";
         /// <summary>
         /// One report row. The ten placeholders follow the same field order as columns A to J of
