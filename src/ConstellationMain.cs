@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Configuration;
 using System.Drawing;
 using System.Linq;
 using System.Text;
@@ -137,7 +138,7 @@ namespace LepusConstellation
             // Remove(0, 1) drops the leading '|' from data4map. It needs at least one point, or
             // Remove throws.
             string url =
-                "https://maps.googleapis.com/maps/api/staticmap?size=640x640&maptype=" + mapTypeComboBox.Text +
+                ConfigurationManager.AppSettings["StaticMapsUrl"] + "?size=640x640&maptype=" + mapTypeComboBox.Text +
                 "&sensor=false" + "&zoom=" + zoom + "&path=" + data4map.Remove(0, 1) +
                 "&key=YOUR_GOOGLE_MAPS_API_KEY" + scale;
             string now = DateTime.Now.ToString("yyyy-MM-dd_HH_mm_ss");
@@ -401,18 +402,18 @@ namespace LepusConstellation
         {
             if (generatedHtmlPath != "")
             {
-                if (File.Exists(generatedHtmlPath) == true)
+                if (File.Exists(generatedHtmlPath.Replace('\\', '/')) == true)
                 {
                     try
                     {
                         System.Net.WebClient wc = new System.Net.WebClient();
                         wc.Credentials = new System.Net.NetworkCredential("FTP_USER", "FTP_PASSWORD");
-                        wc.UploadFile("ftp://ftp.reports.example/www/susume/" + generatedHtmlPath.Replace("html\\", ""),
+                        wc.UploadFile(ConfigurationManager.AppSettings["FtpUploadUrl"] + generatedHtmlPath.Replace("html\\", ""),
                             generatedHtmlPath);
-                        wc.UploadFile("ftp://ftp.reports.example/www/susume/" + dotNetChartPath.Replace("img\\", "img/"), dotNetChartPath);
+                        wc.UploadFile(ConfigurationManager.AppSettings["FtpUploadUrl"] + dotNetChartPath.Replace("img\\", "img/"), dotNetChartPath);
                         wc.Dispose();
                         //Uploaded URL
-                        uploadedUrlTextBox.Text = "http://www.reports.example/susume/" + generatedHtmlPath.Replace("html\\", "");
+                        uploadedUrlTextBox.Text = ConfigurationManager.AppSettings["UploadedReportUrl"] + generatedHtmlPath.Replace("html\\", "");
                     }
                     catch (Exception)
                     {

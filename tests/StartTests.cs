@@ -29,6 +29,7 @@ namespace LepusConstellation.Tests
             };
             look.Start();
             typeof(ConstellationMain).Assembly.EntryPoint.Invoke(null, new object[0]);
+            seen?.Dispose();
             File.Delete("tmp/GNSStmpCoord.txt");
 
             Assert.NotNull(seen);
