@@ -135,11 +135,11 @@ namespace LepusConstellation
                     zoom = 18;
                 }
             }
-            // Remove(0, 1) drops the leading '|' from data4map. It needs at least one point, or
-            // Remove throws.
+            // TrimStart drops the leading '|' from data4map. With no points the path is empty and
+            // the request fails.
             string url =
                 ConfigurationManager.AppSettings["StaticMapsUrl"] + "?size=640x640&maptype=" + mapTypeComboBox.Text +
-                "&sensor=false" + "&zoom=" + zoom + "&path=" + data4map.Remove(0, 1) +
+                "&sensor=false" + "&zoom=" + zoom + "&path=" + data4map.TrimStart('|') +
                 "&key=YOUR_GOOGLE_MAPS_API_KEY" + scale;
             string now = DateTime.Now.ToString("yyyy-MM-dd_HH_mm_ss");
             //File Saving Path
@@ -404,14 +404,13 @@ namespace LepusConstellation
             {
                 if (File.Exists(generatedHtmlPath.Replace('\\', '/')) == true)
                 {
+                    System.Net.WebClient wc = new System.Net.WebClient();
                     try
                     {
-                        System.Net.WebClient wc = new System.Net.WebClient();
                         wc.Credentials = new System.Net.NetworkCredential("FTP_USER", "FTP_PASSWORD");
                         wc.UploadFile(ConfigurationManager.AppSettings["FtpUploadUrl"] + generatedHtmlPath.Replace("html\\", ""),
                             generatedHtmlPath);
                         wc.UploadFile(ConfigurationManager.AppSettings["FtpUploadUrl"] + dotNetChartPath.Replace("img\\", "img/"), dotNetChartPath);
-                        wc.Dispose();
                         //Uploaded URL
                         uploadedUrlTextBox.Text = ConfigurationManager.AppSettings["UploadedReportUrl"] + generatedHtmlPath.Replace("html\\", "");
                     }
@@ -419,6 +418,7 @@ namespace LepusConstellation
                     {
                         MessageBox.Show("FTP ERROR");
                     }
+                    wc.Dispose();
                 }
                 else
                 {
@@ -520,7 +520,9 @@ namespace LepusConstellation
         /// </summary>
         private void generateDotNetChart(double lat = 0, double lng = 0)
         {
-            series1.Points.AddXY(lng, lat);
+            // Runs on the worker thread; the series may belong to chart1, so the point is added on
+            // the UI thread.
+            this.Invoke(new Action(() => series1.Points.AddXY(lng, lat)));
             endPointNumber++;
         }
 
@@ -544,6 +546,7 @@ namespace LepusConstellation
             series1.LabelForeColor = Color.White;
             series1.ChartType = SeriesChartType.Line;
             series1.BorderWidth = 3;
+            series2.Points.Clear();
             try
             {
                 // Empty or non-numeric goal boxes are ignored, and no target marker is drawn.
@@ -578,9 +581,13 @@ namespace LepusConstellation
             {
                 ay.Minimum = Convert.ToDouble(latMinTextBox.Text);
             }
-            // Needs at least one track point. With one point, both labels land on it.
-            chart1.Series[0].Points[0].Label += "[START]";
-            chart1.Series[0].Points[endPointNumber - 1].Label += "[END]";
+            // With no track point there are no labels. With one point, both labels land on it.
+            if (endPointNumber > 0)
+            {
+                chart1.Series[0].Points[endPointNumber - 1].Label = "";
+                chart1.Series[0].Points[0].Label = "[START]";
+                chart1.Series[0].Points[endPointNumber - 1].Label += "[END]";
+            }
             ax.LineColor = ay.LineColor = Color.FromArgb(33, 33, 33);
             ax.LabelStyle.ForeColor = ay.LabelStyle.ForeColor = Color.White;
             //Saving

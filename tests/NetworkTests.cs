@@ -2,6 +2,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
 using Xunit;
 
 namespace LepusConstellation.Tests
@@ -33,6 +34,20 @@ namespace LepusConstellation.Tests
                 {
                     Assert.Equal(new Size(1280, 1280), map.Size);
                 }
+            }
+        }
+
+        [Fact]
+        public void MapAndChartAfterAPassWithNoDataLinesShowAnErrorAndAnEmptyChart()
+        {
+            using (Window window = new Window())
+            {
+                window.Pass("no fix yet");
+                window.Click(Window.GenerateDataTab, "generateGmapButton");
+                window.Click(Window.GenerateDataTab, "generateDotNetChartButton");
+
+                Assert.Equal(new[] { "Error: URL may be too long", ".NET Chart Generated" }, window.Messages.Skip(1));
+                Assert.Empty(window.Get<Chart>("chart1").Series[0].Points);
             }
         }
 

@@ -100,8 +100,10 @@ namespace LepusConstellation.Tests
                 Assert.Equal(new[] { "3540.3", "3540.1234", "13945.8", "13945.6789" },
                     new[] { "latMaxTextBox", "latMinTextBox", "lngMaxTextBox", "lngMinTextBox" }.Select(box => window.Get<TextBox>(box).Text));
 
-                window.Get<TextBox>("goalLatTextBox").Text = "3540.25";
+                window.Get<TextBox>("goalLatTextBox").Text = "3540.15";
                 window.Get<TextBox>("goalLngTextBox").Text = "13945.75";
+                window.Click(Window.GenerateDataTab, "generateDotNetChartButton");
+                window.Get<TextBox>("goalLatTextBox").Text = "3540.25";
                 window.Click(Window.GenerateDataTab, "generateDotNetChartButton");
                 using (Image png = Image.FromFile(window.Get<string>("dotNetChartPath").Replace('\\', '/')))
                 {
@@ -110,7 +112,7 @@ namespace LepusConstellation.Tests
                 Chart chart = window.Get<Chart>("chart1");
                 Assert.Equal("[START]", chart.Series[0].Points[0].Label);
                 Assert.Equal("[END]", chart.Series[0].Points[2].Label);
-                Assert.Equal(13945.75, chart.Series[1].Points.Single().XValue);
+                Assert.Equal(3540.25, chart.Series[1].Points.Single().YValues[0]);
             }
         }
 
