@@ -212,7 +212,7 @@ namespace LepusConstellation
             this.chartRangeButton.TabIndex = 16;
             this.chartRangeButton.Text = "Load\r\nChart Range";
             this.chartRangeButton.UseVisualStyleBackColor = true;
-            this.chartRangeButton.Click += new System.EventHandler(this.chartRangeTextBox_Click);
+            this.chartRangeButton.Click += new System.EventHandler(this.chartRangeButton_Click);
             // 
             // label10
             // 

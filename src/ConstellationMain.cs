@@ -500,7 +500,7 @@ namespace LepusConstellation
         /// Copies the bounds from the last pass into the range boxes, where plot() reads them as
         /// axis limits.
         /// </summary>
-        private void chartRangeTextBox_Click(object sender, EventArgs e)
+        private void chartRangeButton_Click(object sender, EventArgs e)
         {
             latMaxTextBox.Text = latMax.ToString();
             latMinTextBox.Text = latMin.ToString();
