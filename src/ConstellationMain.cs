@@ -596,10 +596,9 @@ namespace LepusConstellation
             chart1.Width = 1500;
             chart1.Height = 1500;
             chart1.Dock = DockStyle.None;
-            string now = "img\\DotNetChart_" + DateTime.Now.ToString("yyyy-MM-dd_HH_mm_ss") + ".png";
             // Kept for the report link and the upload.
-            dotNetChartPath = now;
-            chart1.SaveImage(now, ChartImageFormat.Png);
+            dotNetChartPath = "img\\DotNetChart_" + DateTime.Now.ToString("yyyy-MM-dd_HH_mm_ss") + ".png";
+            chart1.SaveImage(dotNetChartPath, ChartImageFormat.Png);
             chart1.Width = dWidth;
             chart1.Height = dHeigth;
             chart1.Dock = DockStyle.Fill;
