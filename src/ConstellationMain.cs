@@ -272,13 +272,10 @@ namespace LepusConstellation
 
             BackgroundWorker worker = (BackgroundWorker)sender;
             tmpFile = azukiLogEdit.Text;
-            StringReader sr;
-            string[] lines;
             //Generate
-            sr = new StringReader(tmpFile);
             // Splits on CRLF only. Text with bare LF stays one line, and a ';' inside a line
             // splits it too.
-            lines = sr.ReadToEnd().Replace("\r\n", ";").Split(';');
+            string[] lines = tmpFile.Replace("\r\n", ";").Split(';');
 
             for (int i = 0; i < lines.Length; i++)
             {
@@ -485,11 +482,8 @@ namespace LepusConstellation
                 this.generateIntermediateDataButton.Enabled = false;
                 //rawLog読み込み
                 tmpFile = azukiLogEdit.Text;
-                StringReader sr;
-                string[] lines;
-                sr = new StringReader(tmpFile);
                 // Split exactly as DoWork does, so the line count matches the worker's indices.
-                lines = sr.ReadToEnd().Replace("\r\n", ";").Split(';');
+                string[] lines = tmpFile.Replace("\r\n", ";").Split(';');
                 this.intmDataProgressBar.Maximum = lines.Length;
                 this.bgWorkerGenerateData.WorkerReportsProgress = true;
                 this.bgWorkerGenerateData.RunWorkerAsync();
