@@ -241,7 +241,7 @@ namespace LepusConstellation
         /// letters.
         /// </summary>
         public void generateTRTD(string id, string lat, string lng, string rang, string gmag, string acce,
-            string lar, string addi, string opnp, string land)
+            string dir, string fwd, string opnp, string land)
         {
             if (opnp == "P")
             {
@@ -252,8 +252,8 @@ namespace LepusConstellation
                 land = "YES";
             }
             htmlTRbuffer += template.Replace("{{TABLE_ID}}", id).Replace("{{TABLE_LAT}}", lat).Replace("{{TABLE_LNG}}", lng).Replace(
-                "{{TABLE_RANG}}", rang).Replace("{{TABLE_GEOMAG}}", gmag).Replace("{{TABLE_ACC}}", acce).Replace("{{TABLE_DIR}}", lar).Replace(
-                "{{TABLE_FWD}}", addi).Replace("{{TABLE_OPN_P}}", opnp).Replace("{{TABLE_LDG}}", land);
+                "{{TABLE_RANG}}", rang).Replace("{{TABLE_GEOMAG}}", gmag).Replace("{{TABLE_ACC}}", acce).Replace("{{TABLE_DIR}}", dir).Replace(
+                "{{TABLE_FWD}}", fwd).Replace("{{TABLE_OPN_P}}", opnp).Replace("{{TABLE_LDG}}", land);
         }
 
         private void generateHTMLbutton_Click(object sender, EventArgs e)
@@ -377,7 +377,7 @@ namespace LepusConstellation
         }
 
         public void generateXlsx(int cellNum, string id, string lat, string lng, string rang, string gmag, string acce,
-            string lar, string addi, string opnp, string land)
+            string dir, string fwd, string opnp, string land)
         {
             worksheet.Cell("A" + cellNum.ToString()).SetValue(System.Convert.ToDouble(id)).Style.Font.SetFontName("Arial");
             worksheet.Cell("B" + cellNum.ToString()).SetValue(System.Convert.ToDouble(lat)).Style.Font.SetFontName("Arial");
@@ -385,8 +385,8 @@ namespace LepusConstellation
             worksheet.Cell("D" + cellNum.ToString()).SetValue(System.Convert.ToDouble(rang)).Style.Font.SetFontName("Arial");
             worksheet.Cell("E" + cellNum.ToString()).SetValue(System.Convert.ToDouble(gmag)).Style.Font.SetFontName("Arial");
             worksheet.Cell("F" + cellNum.ToString()).SetValue(System.Convert.ToDouble(acce)).Style.Font.SetFontName("Arial");
-            worksheet.Cell("G" + cellNum.ToString()).SetValue(System.Convert.ToDouble(lar)).Style.Font.SetFontName("Arial");
-            worksheet.Cell("H" + cellNum.ToString()).SetValue(System.Convert.ToDouble(addi)).Style.Font.SetFontName("Arial");
+            worksheet.Cell("G" + cellNum.ToString()).SetValue(System.Convert.ToDouble(dir)).Style.Font.SetFontName("Arial");
+            worksheet.Cell("H" + cellNum.ToString()).SetValue(System.Convert.ToDouble(fwd)).Style.Font.SetFontName("Arial");
             worksheet.Cell("I" + cellNum.ToString()).SetValue(opnp).Style.Font.SetFontName("Arial");
             worksheet.Cell("J" + cellNum.ToString()).SetValue(land).Style.Font.SetFontName("Arial");
         }
